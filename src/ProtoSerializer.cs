@@ -1,0 +1,704 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+
+public sealed partial class ProtoSerializer : TypeModel {
+    private static ProtoModels.CareerScoreDAO.StageScore Read(ProtoModels.CareerScoreDAO.StageScore obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            System.Int32 val;
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CareerScoreDAO.StageScore val2 = new ProtoModels.CareerScoreDAO.StageScore();
+                    ProtoReader.NoteObject(val2, source);
+                    obj = val2;
+                }
+                string str = (System.String) source.ReadString();
+                if (str != null) {
+                    obj.name = str;
+                }
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CareerScoreDAO.StageScore val3 = new ProtoModels.CareerScoreDAO.StageScore();
+                    ProtoReader.NoteObject(val3, source);
+                    obj = val3;
+                }
+                float val6 = source.ReadSingle();
+                obj.score = (float) val6;
+                continue;
+            }
+            if (num == 3) {
+                if ((object) obj == null) {
+                    ProtoModels.CareerScoreDAO.StageScore val4 = new ProtoModels.CareerScoreDAO.StageScore();
+                    ProtoReader.NoteObject(val4, source);
+                    obj = val4;
+                }
+                val = source.ReadInt32();
+                obj.stars = (int) val;
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CareerScoreDAO.StageScore val5 = new ProtoModels.CareerScoreDAO.StageScore();
+                ProtoReader.NoteObject(val5, source);
+                obj = val5;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerScoreDAO.StageScore local = new ProtoModels.CareerScoreDAO.StageScore();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CarrerDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CarrerDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CarrerDAO), obj.GetType());
+        }
+        System.Collections.Generic.List<ProtoModels.CarrerStageDAO> val = (System.Collections.Generic.List<ProtoModels.CarrerStageDAO>) obj.stages;
+        if (val != null) {
+            System.Collections.Generic.List<ProtoModels.CarrerStageDAO>.Enumerator enumerator = val.GetEnumerator();
+            {
+                while (enumerator.MoveNext()) {
+                    ProtoModels.CarrerStageDAO current = (ProtoModels.CarrerStageDAO) enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(eoi, dest);
+                }
+
+            }
+        }
+        int num = (int) obj.flag;
+        if (num != 0) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        string str = (string) obj.name;
+        if (str != null) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+    }
+
+    private static ProtoModels.CarrerDAO Read(ProtoModels.CarrerDAO obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerDAO val = new ProtoModels.CarrerDAO();
+                    ProtoReader.NoteObject(val, source);
+                    obj = val;
+                }
+                System.Collections.Generic.List<ProtoModels.CarrerStageDAO> val2 = (System.Collections.Generic.List<ProtoModels.CarrerStageDAO>) obj.stages;
+                System.Collections.Generic.List<ProtoModels.CarrerStageDAO> val3 = val2;
+                if (val2 == null) {
+                    val2 = new System.Collections.Generic.List<ProtoModels.CarrerStageDAO>();
+                }
+                int field = source.FieldNumber;
+                do {
+                    System.Collections.Generic.List<ProtoModels.CarrerStageDAO> val4 = val2;
+                    SubItemToken eoi = ProtoReader.StartSubItem(source);
+                    ProtoModels.CarrerStageDAO val5 = Read(null, source);
+                    ProtoReader.EndSubItem(eoi, source);
+                    val4.Add(val5);
+                } while (source.TryReadFieldHeader(field));
+                val3 = (((object) val3) == ((object) val2)) ? null : val2;
+                if (val3 != null) {
+                    obj.stages = val3;
+                }
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerDAO val6 = new ProtoModels.CarrerDAO();
+                    ProtoReader.NoteObject(val6, source);
+                    obj = val6;
+                }
+                System.Int32 val7 = source.ReadInt32();
+                obj.flag = (int) val7;
+                continue;
+            }
+            if (num == 3) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerDAO val8 = new ProtoModels.CarrerDAO();
+                    ProtoReader.NoteObject(val8, source);
+                    obj = val8;
+                }
+                string str = (System.String) source.ReadString();
+                if (str != null) {
+                    obj.name = str;
+                }
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CarrerDAO val9 = new ProtoModels.CarrerDAO();
+                ProtoReader.NoteObject(val9, source);
+                obj = val9;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CarrerDAO local = new ProtoModels.CarrerDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CarrerStageDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CarrerStageDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CarrerStageDAO), obj.GetType());
+        }
+        string str = (string) obj.name;
+        if (str != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        int num = (int) obj.stars;
+        if (num != 0) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        int num2 = (int) obj.bestScore;
+        if (num2 != 0) {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num2, dest);
+        }
+        int num3 = (int) obj.timesPlayed;
+        if (num3 != 0) {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num3, dest);
+        }
+    }
+
+    private static ProtoModels.CarrerStageDAO Read(ProtoModels.CarrerStageDAO obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            System.Int32 val;
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerStageDAO val2 = new ProtoModels.CarrerStageDAO();
+                    ProtoReader.NoteObject(val2, source);
+                    obj = val2;
+                }
+                string str = (System.String) source.ReadString();
+                if (str != null) {
+                    obj.name = str;
+                }
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerStageDAO val3 = new ProtoModels.CarrerStageDAO();
+                    ProtoReader.NoteObject(val3, source);
+                    obj = val3;
+                }
+                val = source.ReadInt32();
+                obj.stars = (int) val;
+                continue;
+            }
+            if (num == 3) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerStageDAO val4 = new ProtoModels.CarrerStageDAO();
+                    ProtoReader.NoteObject(val4, source);
+                    obj = val4;
+                }
+                val = source.ReadInt32();
+                obj.bestScore = (int) val;
+                continue;
+            }
+            if (num == 4) {
+                if ((object) obj == null) {
+                    ProtoModels.CarrerStageDAO val5 = new ProtoModels.CarrerStageDAO();
+                    ProtoReader.NoteObject(val5, source);
+                    obj = val5;
+                }
+                val = source.ReadInt32();
+                obj.timesPlayed = (int) val;
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CarrerStageDAO val6 = new ProtoModels.CarrerStageDAO();
+                ProtoReader.NoteObject(val6, source);
+                obj = val6;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CarrerStageDAO local = new ProtoModels.CarrerStageDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CharacterLookProperty obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CharacterLookProperty)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CharacterLookProperty), obj.GetType());
+        }
+        int num = (int) obj.type;
+        if (num != 0) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        int num2 = (int) obj.activeIndex;
+        if (num2 != 0) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num2, dest);
+        }
+    }
+
+    private static ProtoModels.CharacterLookProperty Read(ProtoModels.CharacterLookProperty obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            System.Int32 val;
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CharacterLookProperty val2 = new ProtoModels.CharacterLookProperty();
+                    ProtoReader.NoteObject(val2, source);
+                    obj = val2;
+                }
+                val = source.ReadInt32();
+                obj.type = (int) val;
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CharacterLookProperty val3 = new ProtoModels.CharacterLookProperty();
+                    ProtoReader.NoteObject(val3, source);
+                    obj = val3;
+                }
+                val = source.ReadInt32();
+                obj.activeIndex = (int) val;
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CharacterLookProperty val4 = new ProtoModels.CharacterLookProperty();
+                ProtoReader.NoteObject(val4, source);
+                obj = val4;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CharacterLookProperty local = new ProtoModels.CharacterLookProperty();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CloudSyncData obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CloudSyncData)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CloudSyncData), obj.GetType());
+        }
+        System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile> val = (System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>) obj.files;
+        if (val != null) {
+            System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>.Enumerator enumerator = val.GetEnumerator();
+            {
+                while (enumerator.MoveNext()) {
+                    ProtoModels.CloudSyncData.CloudSyncFile current = (ProtoModels.CloudSyncData.CloudSyncFile) enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(eoi, dest);
+                }
+
+            }
+        }
+        int num = (int) obj.snapshotId;
+        if (num != 0) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        string str = (string) obj.snapshotGUID;
+        if ((str != null) && (str != "")) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    private static ProtoModels.CloudSyncData Read(ProtoModels.CloudSyncData obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            System.Int32 val;
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData val2 = new ProtoModels.CloudSyncData();
+                    ProtoReader.NoteObject(val2, source);
+                    obj = val2;
+                }
+                System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile> val3 = (System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>) obj.files;
+                if (val3 == null) {
+                    val3 = new System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>();
+                }
+                int field = source.FieldNumber;
+                do {
+                    System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile> val4 = val3;
+                    SubItemToken eoi = ProtoReader.StartSubItem(source);
+                    ProtoModels.CloudSyncData.CloudSyncFile val5 = Read(null, source);
+                    ProtoReader.EndSubItem(eoi, source);
+                    val4.Add(val5);
+                } while (source.TryReadFieldHeader(field));
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData val6 = new ProtoModels.CloudSyncData();
+                    ProtoReader.NoteObject(val6, source);
+                    obj = val6;
+                }
+                val = source.ReadInt32();
+                obj.snapshotId = (int) val;
+                continue;
+            }
+            if (num == 3) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData val7 = new ProtoModels.CloudSyncData();
+                    ProtoReader.NoteObject(val7, source);
+                    obj = val7;
+                }
+                string str = (System.String) source.ReadString();
+                if (str != null) {
+                    obj.snapshotGUID = str;
+                }
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CloudSyncData val8 = new ProtoModels.CloudSyncData();
+                ProtoReader.NoteObject(val8, source);
+                obj = val8;
+            }
+            source.AppendExtensionData(obj);
+        }
+        if ((object) obj == null) {
+            ProtoModels.CloudSyncData local = new ProtoModels.CloudSyncData();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CloudSyncData.CloudSyncFile obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CloudSyncData.CloudSyncFile)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CloudSyncData.CloudSyncFile), obj.GetType());
+        }
+        string str = (string) obj.key;
+        if (str != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        int num = (int) obj.revision;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(num, dest);
+        string str2 = (string) obj.guid;
+        if (str2 != null) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(str2, dest);
+        }
+        string str3 = (string) obj.data;
+        if (str3 != null) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(str3, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    private static ProtoModels.CloudSyncData.CloudSyncFile Read(ProtoModels.CloudSyncData.CloudSyncFile obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            System.Int32 val;
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData.CloudSyncFile val2 = new ProtoModels.CloudSyncData.CloudSyncFile();
+                    ProtoReader.NoteObject(val2, source);
+                    obj = val2;
+                }
+                string str = (System.String) source.ReadString();
+                if (str != null) {
+                    obj.key = str;
+                }
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData.CloudSyncFile val3 = new ProtoModels.CloudSyncData.CloudSyncFile();
+                    ProtoReader.NoteObject(val3, source);
+                    obj = val3;
+                }
+                val = source.ReadInt32();
+                obj.revision = (int) val;
+                continue;
+            }
+            if (num == 3) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData.CloudSyncFile val4 = new ProtoModels.CloudSyncData.CloudSyncFile();
+                    ProtoReader.NoteObject(val4, source);
+                    obj = val4;
+                }
+                string str2 = (System.String) source.ReadString();
+                if (str2 != null) {
+                    obj.guid = str2;
+                }
+                continue;
+            }
+            if (num == 4) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncData.CloudSyncFile val5 = new ProtoModels.CloudSyncData.CloudSyncFile();
+                    ProtoReader.NoteObject(val5, source);
+                    obj = val5;
+                }
+                string str3 = (System.String) source.ReadString();
+                if (str3 != null) {
+                    obj.data = str3;
+                }
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CloudSyncData.CloudSyncFile val6 = new ProtoModels.CloudSyncData.CloudSyncFile();
+                ProtoReader.NoteObject(val6, source);
+                obj = val6;
+            }
+            source.AppendExtensionData(obj);
+        }
+        if ((object) obj == null) {
+            ProtoModels.CloudSyncData.CloudSyncFile local = new ProtoModels.CloudSyncData.CloudSyncFile();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CloudSyncInfo obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CloudSyncInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CloudSyncInfo), obj.GetType());
+        }
+        System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo> val = (System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo>) obj.files;
+        if (val != null) {
+            System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo>.Enumerator enumerator = val.GetEnumerator();
+            {
+                while (enumerator.MoveNext()) {
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo current = (ProtoModels.CloudSyncInfo.CloudSyncFileInfo) enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(eoi, dest);
+                }
+
+            }
+        }
+    }
+
+    private static ProtoModels.CloudSyncInfo Read(ProtoModels.CloudSyncInfo obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncInfo val = new ProtoModels.CloudSyncInfo();
+                    ProtoReader.NoteObject(val, source);
+                    obj = val;
+                }
+                System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo> val2 = (System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo>) obj.files;
+                System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo> val3 = val2;
+                if (val2 == null) {
+                    val2 = new System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo>();
+                }
+                int field = source.FieldNumber;
+                do {
+                    System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo> val4 = val2;
+                    SubItemToken eoi = ProtoReader.StartSubItem(source);
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val5 = Read(null, source);
+                    ProtoReader.EndSubItem(eoi, source);
+                    val4.Add(val5);
+                } while (source.TryReadFieldHeader(field));
+                val3 = (((object) val3) == ((object) val2)) ? null : val2;
+                if (val3 != null) {
+                    obj.files = val3;
+                }
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CloudSyncInfo val6 = new ProtoModels.CloudSyncInfo();
+                ProtoReader.NoteObject(val6, source);
+                obj = val6;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CloudSyncInfo local = new ProtoModels.CloudSyncInfo();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CloudSyncInfo.CloudSyncFileInfo obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CloudSyncInfo.CloudSyncFileInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CloudSyncInfo.CloudSyncFileInfo), obj.GetType());
+        }
+        string str = (string) obj.filename;
+        if (str != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        ProtoModels.CloudSyncData.CloudSyncFile val = (ProtoModels.CloudSyncData.CloudSyncFile) obj.previousServerState;
+        SubItemToken eoi;
+        if ((object) val != null) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            eoi = ProtoWriter.StartSubItem(val, dest);
+            Write(val, dest);
+            ProtoWriter.EndSubItem(eoi, dest);
+        }
+        ProtoModels.CloudSyncData.CloudSyncFile val2 = (ProtoModels.CloudSyncData.CloudSyncFile) obj.serverState;
+        if ((object) val2 != null) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            eoi = ProtoWriter.StartSubItem(val2, dest);
+            Write(val2, dest);
+            ProtoWriter.EndSubItem(eoi, dest);
+        }
+        string str2 = (string) obj.localGuid;
+        if (str2 != null) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(str2, dest);
+        }
+        bool val3 = (bool) obj.isInConflict;
+        if (val3) {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(val3, dest);
+        }
+    }
+
+    private static ProtoModels.CloudSyncInfo.CloudSyncFileInfo Read(ProtoModels.CloudSyncInfo.CloudSyncFileInfo obj, ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (num == 1) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+                    ProtoReader.NoteObject(val, source);
+                    obj = val;
+                }
+                string str = (System.String) source.ReadString();
+                if (str != null) {
+                    obj.filename = str;
+                }
+                continue;
+            }
+            if (num == 2) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val2 = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+                    ProtoReader.NoteObject(val2, source);
+                    obj = val2;
+                }
+                ProtoModels.CloudSyncData.CloudSyncFile val3 = (ProtoModels.CloudSyncData.CloudSyncFile) obj.previousServerState;
+                SubItemToken eoi = ProtoReader.StartSubItem(source);
+                ProtoModels.CloudSyncData.CloudSyncFile val4 = Read(val3, source);
+                ProtoReader.EndSubItem(eoi, source);
+                ProtoModels.CloudSyncData.CloudSyncFile val5 = val4;
+                if (val5 != null) {
+                    obj.previousServerState = val5;
+                }
+                continue;
+            }
+            if (num == 3) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val6 = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+                    ProtoReader.NoteObject(val6, source);
+                    obj = val6;
+                }
+                ProtoModels.CloudSyncData.CloudSyncFile val7 = (ProtoModels.CloudSyncData.CloudSyncFile) obj.serverState;
+                SubItemToken eoi = ProtoReader.StartSubItem(source);
+                ProtoModels.CloudSyncData.CloudSyncFile val8 = Read(val7, source);
+                ProtoReader.EndSubItem(eoi, source);
+                ProtoModels.CloudSyncData.CloudSyncFile val9 = val8;
+                if (val9 != null) {
+                    obj.serverState = val9;
+                }
+                continue;
+            }
+            if (num == 4) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val10 = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+                    ProtoReader.NoteObject(val10, source);
+                    obj = val10;
+                }
+                string str2 = (System.String) source.ReadString();
+                if (str2 != null) {
+                    obj.localGuid = str2;
+                }
+                continue;
+            }
+            if (num == 5) {
+                if ((object) obj == null) {
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val11 = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+                    ProtoReader.NoteObject(val11, source);
+                    obj = val11;
+                }
+                bool val12 = source.ReadBoolean();
+                obj.isInConflict = (bool) val12;
+                continue;
+            }
+            if ((object) obj == null) {
+                ProtoModels.CloudSyncInfo.CloudSyncFileInfo val13 = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+                ProtoReader.NoteObject(val13, source);
+                obj = val13;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CloudSyncInfo.CloudSyncFileInfo local = new ProtoModels.CloudSyncInfo.CloudSyncFileInfo();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CombinationLeads obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CombinationLeads)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CombinationLeads), obj.GetType());
+        }
+        int num = (int) obj.competitionIndex;
+        if (num != 0) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        System.Collections.Generic.List<ProtoModels.Lead.SegmentedLeaderboard> val = (System.Collections.Generic.List<ProtoModels.Lead.SegmentedLeaderboard>) obj.segmentedLeaderboards;
+        if (val != null) {
+            System.Collections.Generic.List<ProtoModels.Lead.SegmentedLeaderboard>.Enumerator enumerator = val.GetEnumerator();
+            {
+                while (enumerator.MoveNext()) {
+                    ProtoModels.Lead.SegmentedLeaderboard current = (ProtoModels.Lead.SegmentedLeaderboard) enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(eoi, dest);
+                }
+
+            }
+        }
+        System.Collections.Generic.List<ProtoModels.Lead.Leaderboard> val2 = (System.Collections.Generic.List<ProtoModels.Lead.Leaderboard>) obj.nonSegmentedLeaderboards;
+        if (val2 != null) {
+            System.Collections.Generic.List<ProtoModels.Lead.Leaderboard>.Enumerator enumerator2 = val2.GetEnumerator();
+            {
+                while (enumerator2.MoveNext()) {
+                    ProtoModels.Lead.Leaderboard current2 = (ProtoModels.Lead.Leaderboard) enumerator2.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                    SubItemToken eoi = ProtoWriter.StartSubItem(current2, dest);
+                    Write(current2, dest);
+                    ProtoWriter.EndSubItem(eoi, dest);
+                }
+
+            }
+        }
+        long num2 = (long) obj.compEndTimestamp;
+        if (num2 != 0L) {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteInt64(num2, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+}
