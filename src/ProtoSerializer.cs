@@ -103,7 +103,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 do {
                     System.Collections.Generic.List<ProtoModels.CarrerStageDAO> val4 = val2;
                     SubItemToken eoi = ProtoReader.StartSubItem(source);
-                    ProtoModels.CarrerStageDAO val5 = Read(null, source);
+                    ProtoModels.CarrerStageDAO val5 = Read((ProtoModels.CarrerStageDAO)null, source);
                     ProtoReader.EndSubItem(eoi, source);
                     val4.Add(val5);
                 } while (source.TryReadFieldHeader(field));
@@ -341,7 +341,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 do {
                     System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile> val4 = val3;
                     SubItemToken eoi = ProtoReader.StartSubItem(source);
-                    ProtoModels.CloudSyncData.CloudSyncFile val5 = Read(null, source);
+                    ProtoModels.CloudSyncData.CloudSyncFile val5 = Read((ProtoModels.CloudSyncData.CloudSyncFile)null, source);
                     ProtoReader.EndSubItem(eoi, source);
                     val4.Add(val5);
                 } while (source.TryReadFieldHeader(field));
@@ -512,7 +512,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 do {
                     System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo> val4 = val2;
                     SubItemToken eoi = ProtoReader.StartSubItem(source);
-                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val5 = Read(null, source);
+                    ProtoModels.CloudSyncInfo.CloudSyncFileInfo val5 = Read((ProtoModels.CloudSyncInfo.CloudSyncFileInfo)null, source);
                     ProtoReader.EndSubItem(eoi, source);
                     val4.Add(val5);
                 } while (source.TryReadFieldHeader(field));

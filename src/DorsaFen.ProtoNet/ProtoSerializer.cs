@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoModels;
-using ProtoModels.Lead;
 using System;
 using System.Collections.Generic;
 

@@ -311,7 +311,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					List<OwnedItemDAO> items = list;
 					SubItemToken sValue = ProtoReader.StartSubItem(source);
-					OwnedItemDAO item = Read(null, source);
+					OwnedItemDAO item = Read((OwnedItemDAO)null, source);
 					ProtoReader.EndSubItem(sValue, source);
 					items.Add(item);
 				}

@@ -93,7 +93,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval interval, ProtoBuf.ProtoWriter writer) {
         if (((object)interval.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), ((object)interval.GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), interval.GetType());
         }
         int seasonId = (interval.seasonId);
         if (seasonId != 0) {
@@ -187,7 +187,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent activeEvent, ProtoBuf.ProtoWriter writer) {
         if (((object)activeEvent.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent), ((object)activeEvent.GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent), activeEvent.GetType());
         }
         ProtoModels.TournamentCareerDAO.NamedEventPerformance eventInfo = (activeEvent.eventInfo);
         if (eventInfo != null) {
@@ -285,7 +285,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ProtoModels.TournamentCareerDAO.GenericEventStats stats, ProtoBuf.ProtoWriter writer) {
         if (((object)stats.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.GenericEventStats))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.GenericEventStats), ((object)stats.GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.GenericEventStats), stats.GetType());
         }
         int eventId = (stats.eventId);
         if (eventId != 0) {
@@ -376,7 +376,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ProtoModels.TournamentCareerDAO.NamedEventPerformance performance, ProtoBuf.ProtoWriter writer) {
         if (((object)performance.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.NamedEventPerformance))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.NamedEventPerformance), ((object)performance.GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.NamedEventPerformance), performance.GetType());
         }
         int namedEventId = (performance.namedEventId);
         if (namedEventId != 0) {
@@ -435,7 +435,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ProtoModels.TournamentDAO tournament, ProtoBuf.ProtoWriter writer) {
         if (((object)tournament.GetType()) != (typeof(ProtoModels.TournamentDAO))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentDAO), ((object)tournament.GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentDAO), tournament.GetType());
         }
         System.Collections.Generic.List<ProtoModels.LeagueMemberDAO> participants = (tournament.participants);
         if (participants != null) {
@@ -636,7 +636,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(ProtoModels.TournamentScoreDAO tournamentScore, ProtoBuf.ProtoWriter writer) {
         if (((object)tournamentScore.GetType()) != (typeof(ProtoModels.TournamentScoreDAO))) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentScoreDAO), ((object)tournamentScore.GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentScoreDAO), tournamentScore.GetType());
         }
         System.Collections.Generic.List<ProtoModels.ScoreDAO> participants = (tournamentScore.participants);
         if (participants == null) {

@@ -6,23 +6,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.GameScoreDAO), ((object) obj).GetType());
         int num = obj.player1Pts;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.player1Games;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.player2Pts;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         num = obj.player2Games;
         if (num == 0)
             return;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.HandednessSettings obj, ProtoBuf.ProtoWriter dest) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj) {
             case ProtoModels.HandednessSettings.left:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -119,13 +119,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long num1 = obj.lastSuccessfullsuccessPollUnixTimestamp;
         if (num1 != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
         }
         int num2 = obj.lastInterstitialClick;
         if (num2 == 0)
             return;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
 
@@ -201,7 +201,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long secondsTillPoll = obj.secondsTillPoll;
         if (secondsTillPoll != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(secondsTillPoll, dest);
         }
         string serverUrl = obj.serverURL;
@@ -216,7 +216,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         int columnsTip = obj.columnsTip;
         if (columnsTip != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(columnsTip, dest);
         }
         if (obj.adMessageConfig == null)
@@ -338,12 +338,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppPurchaseDAO), ((object) obj).GetType());
         int num = obj.coins;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         bool purchasedSomething = obj.purchasedSomething;
         if (purchasedSomething) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(purchasedSomething, dest);
         }
         string productId = obj.productId;
@@ -353,7 +353,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long timeUtc = obj.timeUtc;
         if (timeUtc != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(timeUtc, dest);
         }
         string receipt = obj.receipt;
@@ -627,7 +627,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (((object) obj).GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture.Data))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture.Data), ((object) obj).GetType());
         bool isSilhouette = obj.is_silhouette;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(isSilhouette, dest);
         string url = obj.url;
         if (url != null) {
