@@ -1,0 +1,3 @@
+namespace FBModels {
+    public class Response { }
+}

@@ -1,0 +1,3 @@
+namespace ProtoModels {
+    public class AdLogModel { }
+}

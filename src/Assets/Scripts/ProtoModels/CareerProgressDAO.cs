@@ -1,0 +1,9 @@
+namespace ProtoModels {
+    public class CareerProgressDAO {
+        public class Stage { }
+
+        public class SubStage {
+            public class Score { }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ProtoModels {
+    public class CharacterLookProperty {
+        public int type;
+        public int activeIndex;
+    }
+}

@@ -1,0 +1,6 @@
+namespace ProtoModels {
+    public class FBLogin : ProtoBuf.Extensible {
+        public string fbId;
+        public string pid;
+    }
+}

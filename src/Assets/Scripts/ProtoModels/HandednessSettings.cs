@@ -1,0 +1,6 @@
+namespace ProtoModels {
+    public enum HandednessSettings {
+        left = 0,
+        right = 1
+    }
+}

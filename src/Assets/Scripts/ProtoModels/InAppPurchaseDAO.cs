@@ -1,0 +1,10 @@
+namespace ProtoModels {
+    public class InAppPurchaseDAO {
+        public int coins;
+        public bool purchasedSomething;
+        public string productId;
+        public long timeUtc;
+        public string receipt;
+        public string tag;
+    }
+}

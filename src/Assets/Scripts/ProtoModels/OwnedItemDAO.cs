@@ -1,0 +1,5 @@
+namespace ProtoModels {
+    public class OwnedItemDAO {
+        public string name;
+    }
+}

@@ -1,0 +1,5 @@
+namespace ProtoModels {
+    public class Pid : ProtoBuf.Extensible {
+        public string pid;
+    }
+}

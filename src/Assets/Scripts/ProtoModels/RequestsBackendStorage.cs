@@ -1,0 +1,5 @@
+namespace ProtoModels {
+    public class RequestsBackendStorage {
+        public string lastKnownPid;
+    }
+}

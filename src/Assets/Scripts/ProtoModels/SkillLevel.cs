@@ -1,0 +1,7 @@
+namespace ProtoModels {
+    public class SkillLevel {
+        public SkillType type;
+        public float level;
+        public int skillTypeInt;
+    }
+}

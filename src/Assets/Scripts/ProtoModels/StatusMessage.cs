@@ -1,0 +1,6 @@
+namespace ProtoModels {
+    public class StatusMessage : ProtoBuf.Extensible {
+        public bool success;
+        public string message = "";
+    }
+}
