@@ -4,6 +4,400 @@ using ProtoBuf.Meta;
 
 
 public sealed partial class ProtoSerializer : TypeModel {
+    private static void Write(FBModels.Response obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(FBModels.Response)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(FBModels.Response), obj.GetType());
+        }
+    }
+
+    private static FBModels.Response Read(FBModels.Response obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                FBModels.Response val = new FBModels.Response();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            FBModels.Response local = new FBModels.Response();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.AchivementDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.AchivementDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.AchivementDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.AchivementDAO Read(ProtoModels.AchivementDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.AchivementDAO val = new ProtoModels.AchivementDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.AchivementDAO local = new ProtoModels.AchivementDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.AchivementsDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.AchivementsDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.AchivementsDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.AchivementsDAO Read(ProtoModels.AchivementsDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.AchivementsDAO val = new ProtoModels.AchivementsDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.AchivementsDAO local = new ProtoModels.AchivementsDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.ActionLinkType obj, ProtoWriter dest) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (obj) {
+            case ProtoModels.ActionLinkType.LinkToGame:
+                ProtoWriter.WriteInt32(0, dest);
+                break;
+            case ProtoModels.ActionLinkType.AdsLink:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+
+    private static ProtoModels.ActionLinkType Read(ProtoModels.ActionLinkType obj, ProtoReader source) {
+        int num = source.ReadInt32();
+        switch (num) {
+            case 0:
+                return ProtoModels.ActionLinkType.LinkToGame;
+            case 1:
+                return ProtoModels.ActionLinkType.AdsLink;
+            default:
+                source.ThrowEnumException(typeof(ProtoModels.ActionLinkType), num);
+                return ProtoModels.ActionLinkType.LinkToGame;
+        }
+    }
+
+    private static void Write(ProtoModels.ActiveTraining obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.ActiveTraining)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.ActiveTraining), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.ActiveTraining Read(ProtoModels.ActiveTraining obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.ActiveTraining val = new ProtoModels.ActiveTraining();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.ActiveTraining local = new ProtoModels.ActiveTraining();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.AdConfigModel obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.AdConfigModel)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.AdConfigModel), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.AdConfigModel Read(ProtoModels.AdConfigModel obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.AdConfigModel val = new ProtoModels.AdConfigModel();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.AdConfigModel local = new ProtoModels.AdConfigModel();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.AdLogModel obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.AdLogModel)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.AdLogModel), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.AdLogModel Read(ProtoModels.AdLogModel obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.AdLogModel val = new ProtoModels.AdLogModel();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.AdLogModel local = new ProtoModels.AdLogModel();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.AppRateDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.AppRateDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.AppRateDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.AppRateDAO Read(ProtoModels.AppRateDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.AppRateDAO val = new ProtoModels.AppRateDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.AppRateDAO local = new ProtoModels.AppRateDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerDAO Read(ProtoModels.CareerDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerDAO val = new ProtoModels.CareerDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerDAO local = new ProtoModels.CareerDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerGroupDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerGroupDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerGroupDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerGroupDAO Read(ProtoModels.CareerGroupDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerGroupDAO val = new ProtoModels.CareerGroupDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerGroupDAO local = new ProtoModels.CareerGroupDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerGroupStageDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerGroupStageDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerGroupStageDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerGroupStageDAO Read(ProtoModels.CareerGroupStageDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerGroupStageDAO val = new ProtoModels.CareerGroupStageDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerGroupStageDAO local = new ProtoModels.CareerGroupStageDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerProgressDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerProgressDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerProgressDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerProgressDAO Read(ProtoModels.CareerProgressDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerProgressDAO val = new ProtoModels.CareerProgressDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerProgressDAO local = new ProtoModels.CareerProgressDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerProgressDAO.Stage obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerProgressDAO.Stage)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerProgressDAO.Stage), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerProgressDAO.Stage Read(ProtoModels.CareerProgressDAO.Stage obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerProgressDAO.Stage val = new ProtoModels.CareerProgressDAO.Stage();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerProgressDAO.Stage local = new ProtoModels.CareerProgressDAO.Stage();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerProgressDAO.SubStage obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerProgressDAO.SubStage)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerProgressDAO.SubStage), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerProgressDAO.SubStage Read(ProtoModels.CareerProgressDAO.SubStage obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerProgressDAO.SubStage val = new ProtoModels.CareerProgressDAO.SubStage();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerProgressDAO.SubStage local = new ProtoModels.CareerProgressDAO.SubStage();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerProgressDAO.SubStage.Score obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerProgressDAO.SubStage.Score)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerProgressDAO.SubStage.Score), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerProgressDAO.SubStage.Score Read(ProtoModels.CareerProgressDAO.SubStage.Score obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerProgressDAO.SubStage.Score val = new ProtoModels.CareerProgressDAO.SubStage.Score();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerProgressDAO.SubStage.Score local = new ProtoModels.CareerProgressDAO.SubStage.Score();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerScoreDAO obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerScoreDAO)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerScoreDAO), obj.GetType());
+        }
+    }
+
+    private static ProtoModels.CareerScoreDAO Read(ProtoModels.CareerScoreDAO obj, ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if ((object) obj == null) {
+                ProtoModels.CareerScoreDAO val = new ProtoModels.CareerScoreDAO();
+                ProtoReader.NoteObject(val, source);
+                obj = val;
+            }
+            source.SkipField();
+        }
+        if ((object) obj == null) {
+            ProtoModels.CareerScoreDAO local = new ProtoModels.CareerScoreDAO();
+            ProtoReader.NoteObject(local, source);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(ProtoModels.CareerScoreDAO.StageScore obj, ProtoWriter dest) {
+        if (((object) obj.GetType()) != typeof(ProtoModels.CareerScoreDAO.StageScore)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.CareerScoreDAO.StageScore), obj.GetType());
+        }
+        string str = (string) obj.name;
+        if (str != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        float num = (float) obj.score;
+        if (num != 0f) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(num, dest);
+        }
+        int num2 = (int) obj.stars;
+        if (num2 != 0) {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num2, dest);
+        }
+    }
+
     private static ProtoModels.CareerScoreDAO.StageScore Read(ProtoModels.CareerScoreDAO.StageScore obj, ProtoReader source) {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {

@@ -696,4 +696,88 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         return tournamentScore;
     }
+    private static void Write(ProtoModels.Training training, ProtoBuf.ProtoWriter writer) {
+        if (((object)training.GetType()) != (typeof(ProtoModels.Training))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Training), training.GetType());
+        }
+    }
+    private static ProtoModels.Training Read(ProtoModels.Training training, ProtoBuf.ProtoReader reader) {
+        while (reader.ReadFieldHeader() > 0) {
+            if (((object)training) == (null)) {
+                ProtoModels.Training created = new ProtoModels.Training();
+                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                training = created;
+            }
+            reader.SkipField();
+        }
+        if (((object)training) == (null)) {
+            ProtoModels.Training created = new ProtoModels.Training();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            training = created;
+        }
+        return training;
+    }
+    private static void Write(ProtoModels.TrainingType trainingType, ProtoBuf.ProtoWriter writer) {
+        if (((object)trainingType.GetType()) != (typeof(ProtoModels.TrainingType))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TrainingType), trainingType.GetType());
+        }
+    }
+    private static ProtoModels.TrainingType Read(ProtoModels.TrainingType trainingType, ProtoBuf.ProtoReader reader) {
+        while (reader.ReadFieldHeader() > 0) {
+            if (((object)trainingType) == (null)) {
+                ProtoModels.TrainingType created = new ProtoModels.TrainingType();
+                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                trainingType = created;
+            }
+            reader.SkipField();
+        }
+        if (((object)trainingType) == (null)) {
+            ProtoModels.TrainingType created = new ProtoModels.TrainingType();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            trainingType = created;
+        }
+        return trainingType;
+    }
+    private static void Write(ProtoModels.UsedItemProperty usedItem, ProtoBuf.ProtoWriter writer) {
+        if (((object)usedItem.GetType()) != (typeof(ProtoModels.UsedItemProperty))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.UsedItemProperty), usedItem.GetType());
+        }
+    }
+    private static ProtoModels.UsedItemProperty Read(ProtoModels.UsedItemProperty usedItem, ProtoBuf.ProtoReader reader) {
+        while (reader.ReadFieldHeader() > 0) {
+            if (((object)usedItem) == (null)) {
+                ProtoModels.UsedItemProperty created = new ProtoModels.UsedItemProperty();
+                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                usedItem = created;
+            }
+            reader.SkipField();
+        }
+        if (((object)usedItem) == (null)) {
+            ProtoModels.UsedItemProperty created = new ProtoModels.UsedItemProperty();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            usedItem = created;
+        }
+        return usedItem;
+    }
+    private static void Write(ProtoModels.WinningsDAO winnings, ProtoBuf.ProtoWriter writer) {
+        if (((object)winnings.GetType()) != (typeof(ProtoModels.WinningsDAO))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.WinningsDAO), winnings.GetType());
+        }
+    }
+    private static ProtoModels.WinningsDAO Read(ProtoModels.WinningsDAO winnings, ProtoBuf.ProtoReader reader) {
+        while (reader.ReadFieldHeader() > 0) {
+            if (((object)winnings) == (null)) {
+                ProtoModels.WinningsDAO created = new ProtoModels.WinningsDAO();
+                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                winnings = created;
+            }
+            reader.SkipField();
+        }
+        if (((object)winnings) == (null)) {
+            ProtoModels.WinningsDAO created = new ProtoModels.WinningsDAO();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            winnings = created;
+        }
+        return winnings;
+    }
 }

@@ -636,4 +636,170 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
+
+    private static ProtoModels.InvitableFriends.InvitableFriend.Picture.Data Read(ProtoModels.InvitableFriends.InvitableFriend.Picture.Data value, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field) {
+                case 1:
+                    if (value == null) {
+                        ProtoModels.InvitableFriends.InvitableFriend.Picture.Data instance = new ProtoModels.InvitableFriends.InvitableFriend.Picture.Data();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    value.is_silhouette = source.ReadBoolean();
+                    break;
+                case 2:
+                    if (value == null) {
+                        ProtoModels.InvitableFriends.InvitableFriend.Picture.Data instance = new ProtoModels.InvitableFriends.InvitableFriend.Picture.Data();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string url = source.ReadString();
+                    if (url == null)
+                        break;
+                    value.url = url;
+                    break;
+                default:
+                    if (value == null) {
+                        ProtoModels.InvitableFriends.InvitableFriend.Picture.Data instance = new ProtoModels.InvitableFriends.InvitableFriend.Picture.Data();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+            }
+        if (value != null)
+            return value;
+        ProtoModels.InvitableFriends.InvitableFriend.Picture.Data instance1 = new ProtoModels.InvitableFriends.InvitableFriend.Picture.Data();
+        ProtoBuf.ProtoReader.NoteObject(instance1, source);
+        return instance1;
+    }
+
+    private static void Write(ProtoModels.Lead obj, ProtoBuf.ProtoWriter dest) {
+        if (((object) obj).GetType() != typeof (ProtoModels.Lead))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead), ((object) obj).GetType());
+    }
+
+    private static ProtoModels.Lead Read(ProtoModels.Lead value, ProtoBuf.ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                ProtoModels.Lead instance = new ProtoModels.Lead();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                value = instance;
+            }
+            source.SkipField();
+        }
+        if (value != null)
+            return value;
+        ProtoModels.Lead instance1 = new ProtoModels.Lead();
+        ProtoBuf.ProtoReader.NoteObject(instance1, source);
+        return instance1;
+    }
+
+    private static void Write(ProtoModels.Lead.Leaderboard obj, ProtoBuf.ProtoWriter dest) {
+        if (((object) obj).GetType() != typeof (ProtoModels.Lead.Leaderboard))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard), ((object) obj).GetType());
+    }
+
+    private static ProtoModels.Lead.Leaderboard Read(ProtoModels.Lead.Leaderboard value, ProtoBuf.ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                ProtoModels.Lead.Leaderboard instance = new ProtoModels.Lead.Leaderboard();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                value = instance;
+            }
+            source.SkipField();
+        }
+        if (value != null)
+            return value;
+        ProtoModels.Lead.Leaderboard instance1 = new ProtoModels.Lead.Leaderboard();
+        ProtoBuf.ProtoReader.NoteObject(instance1, source);
+        return instance1;
+    }
+
+    private static void Write(ProtoModels.Lead.Leaderboard.Prize obj, ProtoBuf.ProtoWriter dest) {
+        if (((object) obj).GetType() != typeof (ProtoModels.Lead.Leaderboard.Prize))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard.Prize), ((object) obj).GetType());
+    }
+
+    private static ProtoModels.Lead.Leaderboard.Prize Read(ProtoModels.Lead.Leaderboard.Prize value, ProtoBuf.ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                ProtoModels.Lead.Leaderboard.Prize instance = new ProtoModels.Lead.Leaderboard.Prize();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                value = instance;
+            }
+            source.SkipField();
+        }
+        if (value != null)
+            return value;
+        ProtoModels.Lead.Leaderboard.Prize instance1 = new ProtoModels.Lead.Leaderboard.Prize();
+        ProtoBuf.ProtoReader.NoteObject(instance1, source);
+        return instance1;
+    }
+
+    private static void Write(ProtoModels.Lead.Leaderboard.Ranking obj, ProtoBuf.ProtoWriter dest) {
+        if (((object) obj).GetType() != typeof (ProtoModels.Lead.Leaderboard.Ranking))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard.Ranking), ((object) obj).GetType());
+    }
+
+    private static ProtoModels.Lead.Leaderboard.Ranking Read(ProtoModels.Lead.Leaderboard.Ranking value, ProtoBuf.ProtoReader source) {
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                ProtoModels.Lead.Leaderboard.Ranking instance = new ProtoModels.Lead.Leaderboard.Ranking();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                value = instance;
+            }
+            source.SkipField();
+        }
+        if (value != null)
+            return value;
+        ProtoModels.Lead.Leaderboard.Ranking instance1 = new ProtoModels.Lead.Leaderboard.Ranking();
+        ProtoBuf.ProtoReader.NoteObject(instance1, source);
+        return instance1;
+    }
+
+    private static void Write(ProtoModels.Lead.SegmentedLeaderboard obj, ProtoBuf.ProtoWriter dest) {
+        if (((object) obj).GetType() != typeof (ProtoModels.Lead.SegmentedLeaderboard))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.SegmentedLeaderboard), ((object) obj).GetType());
+        string name = obj.name;
+        if (name != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
+        }
+        int priority = obj.priority;
+        if (priority != 0) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(priority, dest);
+        }
+        if (obj.rankRange != null) {
+            foreach (ProtoModels.Lead.SegmentedLeaderboard.RankRange rankRange in obj.rankRange) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rankRange, dest);
+                ProtoSerializer.Write(rankRange, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoModels.Lead.Leaderboard.Ranking player = obj.player;
+        if (player != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, dest);
+            ProtoSerializer.Write(player, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoModels.Lead.Leaderboard.Prize winnings = obj.winnings;
+        if (winnings != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(winnings, dest);
+            ProtoSerializer.Write(winnings, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        int totalInLead = obj.totalInLead;
+        if (totalInLead != 0) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(totalInLead, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
 }
