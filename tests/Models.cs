@@ -34,14 +34,25 @@ static class Models {
         return obj;
     }
 
-    public static T RoundTrip<T>(T model) {
-        var serializer = new ProtoSerializer();
+    public static readonly ProtoSerializer Serializer = new ProtoSerializer();
+
+    public static MemoryStream Written(object model) {
         var stream = new MemoryStream();
-        serializer.Serialize(stream, model);
+        Serializer.Serialize(stream, model);
         stream.Position = 0;
-        object back = serializer.Deserialize(stream, null, typeof(T));
-        Assert.IsType<T>(back);
+        return stream;
+    }
+
+    public static void RoundTrip(object model) {
+        object back = Serializer.Deserialize(Written(model), null, model.GetType());
+        Assert.IsType(model.GetType(), back);
         Assert.Equivalent(model, back, strict: true);
-        return (T) back;
+    }
+
+    public static void RoundTripFilled(params Type[] types) {
+        foreach (Type type in types) {
+            int n = 0;
+            RoundTrip(Fill(type, ref n));
+        }
     }
 }
