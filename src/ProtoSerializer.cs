@@ -729,7 +729,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
                 System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile> val3 = (System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>) obj.files;
                 if (val3 == null) {
-                    val3 = new System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>();
+                    val3 = obj.files = new System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile>();
                 }
                 int field = source.FieldNumber;
                 do {

@@ -52,7 +52,13 @@ static class Models {
     public static void RoundTripFilled(params Type[] types) {
         foreach (Type type in types) {
             int n = 0;
-            RoundTrip(Fill(type, ref n));
+            object model = Fill(type, ref n);
+            RoundTrip(model);
+            object existing = Activator.CreateInstance(type);
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance)) {
+                if (typeof(IList).IsAssignableFrom(field.FieldType)) field.SetValue(existing, null);
+            }
+            Assert.Equivalent(model, Serializer.Deserialize(Written(model), existing, type), strict: true);
         }
     }
 }

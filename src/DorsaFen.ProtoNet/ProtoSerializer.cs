@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     List<ProtoModels.Lead.SegmentedLeaderboard> _tmpSegmentedLeaderboards = obj.segmentedLeaderboards;
                     if (_tmpSegmentedLeaderboards == null) {
-                        _tmpSegmentedLeaderboards = new List<ProtoModels.Lead.SegmentedLeaderboard>();
+                        _tmpSegmentedLeaderboards = obj.segmentedLeaderboards = new List<ProtoModels.Lead.SegmentedLeaderboard>();
                     }
                     _ReusableInt32 = source.FieldNumber;
                     do {
@@ -48,7 +48,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     List<ProtoModels.Lead.Leaderboard> _tmpNonSegmentedLeaderboards = obj.nonSegmentedLeaderboards;
                     if (_tmpNonSegmentedLeaderboards == null) {
-                        _tmpNonSegmentedLeaderboards = new List<ProtoModels.Lead.Leaderboard>();
+                        _tmpNonSegmentedLeaderboards = obj.nonSegmentedLeaderboards = new List<ProtoModels.Lead.Leaderboard>();
                     }
                     _ReusableInt32 = source.FieldNumber;
                     do {
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     List<FriendsProfiles.FriendProfileData> _tmpProfiles = obj.profiles;
                     if (_tmpProfiles == null) {
-                        _tmpProfiles = new List<FriendsProfiles.FriendProfileData>();
+                        _tmpProfiles = obj.profiles = new List<FriendsProfiles.FriendProfileData>();
                     }
                     int _ReusableInt32 = source.FieldNumber;
                     do {
@@ -385,7 +385,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     List<ProtoModels.CloudSyncData.CloudSyncFile> _tmpFiles = obj.files;
                     if (_tmpFiles == null) {
-                        _tmpFiles = new List<ProtoModels.CloudSyncData.CloudSyncFile>();
+                        _tmpFiles = obj.files = new List<ProtoModels.CloudSyncData.CloudSyncFile>();
                     }
                     int _ReusableInt32 = source.FieldNumber;
                     do {

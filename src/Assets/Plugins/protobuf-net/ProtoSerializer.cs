@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                        ProtoBuf.ProtoReader.NoteObject(obj = new ProtoModels.Lead.SegmentedLeaderboard(), reader);
                     }
                     System.Collections.Generic.List<ProtoModels.Lead.SegmentedLeaderboard.RankRange> list = obj.rankRange;
-                    if (list == null) list = new System.Collections.Generic.List<ProtoModels.Lead.SegmentedLeaderboard.RankRange>();
+                    if (list == null) list = obj.rankRange = new System.Collections.Generic.List<ProtoModels.Lead.SegmentedLeaderboard.RankRange>();
                     do {
                         ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var tmp2 = Read((ProtoModels.Lead.SegmentedLeaderboard.RankRange)null, reader);
@@ -147,7 +147,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                        ProtoBuf.ProtoReader.NoteObject(obj = new ProtoModels.Lead.SegmentedLeaderboard.RankRange(), reader);
                     }
                     System.Collections.Generic.List<ProtoModels.Lead.Leaderboard.Ranking> list = obj.players;
-                    if (list == null) list = new System.Collections.Generic.List<ProtoModels.Lead.Leaderboard.Ranking>();
+                    if (list == null) list = obj.players = new System.Collections.Generic.List<ProtoModels.Lead.Leaderboard.Ranking>();
                     do {
                         ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var tmp2 = Read((ProtoModels.Lead.Leaderboard.Ranking)null, reader);

@@ -471,7 +471,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     List<ProtoModels.InvitableFriends.InvitableFriend> data = value.data;
                     if (data == null)
-                        data = new List<ProtoModels.InvitableFriends.InvitableFriend>();
+                        data = value.data = new List<ProtoModels.InvitableFriends.InvitableFriend>();
                     int fieldNumber = source.FieldNumber;
                     do {
                         List<ProtoModels.InvitableFriends.InvitableFriend> friendList = data;

@@ -40,7 +40,7 @@ public sealed partial class ProtoSerializer: TypeModel
                         List<PlayerPositions.PlayerPosition> list = instance.players;
                         if (list == null)
                         {
-                            list = new List<PlayerPositions.PlayerPosition>();
+                            list = (instance.players = new List<PlayerPositions.PlayerPosition>());
                         }
                         int field = reader.FieldNumber;
                         do
@@ -231,7 +231,7 @@ public sealed partial class ProtoSerializer: TypeModel
                         List<PlayerPositions.PlayerPosition.LeadPosition> list = instance.leadPositions;
                         if (list == null)
                         {
-                            list = new List<PlayerPositions.PlayerPosition.LeadPosition>();
+                            list = (instance.leadPositions = new List<PlayerPositions.PlayerPosition.LeadPosition>());
                         }
                         int field = reader.FieldNumber;
                         do
@@ -715,7 +715,7 @@ public sealed partial class ProtoSerializer: TypeModel
                         List<ServerMessages.GGServerMessage> list = instance.messages;
                         if (list == null)
                         {
-                            list = new List<ServerMessages.GGServerMessage>();
+                            list = (instance.messages = new List<ServerMessages.GGServerMessage>());
                         }
                         int field = reader.FieldNumber;
                         do

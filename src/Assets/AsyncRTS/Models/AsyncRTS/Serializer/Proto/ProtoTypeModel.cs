@@ -66,7 +66,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
                     var _x_attachments = a.attachments;
-                    if (_x_attachments == null) _x_attachments = new global::System.Collections.Generic.List<global::ProtoModels.ServerMessages.GGServerMessage.Attachment>();
+                    if (_x_attachments == null) _x_attachments = a.attachments = new global::System.Collections.Generic.List<global::ProtoModels.ServerMessages.GGServerMessage.Attachment>();
                     int field = b.FieldNumber;
                     do
                     {
@@ -157,7 +157,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(a, b);
                     }
                     var _x_args = a.args;
-                    if (_x_args == null) _x_args = new global::System.Collections.Generic.List<global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params>();
+                    if (_x_args == null) _x_args = a.args = new global::System.Collections.Generic.List<global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params>();
                     int field = b.FieldNumber;
                     do
                     {
