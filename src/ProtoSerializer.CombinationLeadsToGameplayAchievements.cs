@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(CompetitionMessage obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(CompetitionMessage)) ThrowUnexpectedSubtype(typeof(CompetitionMessage), obj.GetType());
+        if (obj.GetType() != typeof(CompetitionMessage)) ThrowUnexpectedSubtype(typeof(CompetitionMessage), obj.GetType());
         int _ReusableInt32 = obj.competitionIndex;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(_ReusableInt32, dest);
@@ -137,7 +137,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(FBLogin obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(FBLogin)) ThrowUnexpectedSubtype(typeof(FBLogin), obj.GetType());
+        if (obj.GetType() != typeof(FBLogin)) ThrowUnexpectedSubtype(typeof(FBLogin), obj.GetType());
         string _ReusableString = obj.fbId;
         if (_ReusableString != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -195,7 +195,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(FriendsProfiles obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(FriendsProfiles)) ThrowUnexpectedSubtype(typeof(FriendsProfiles), obj.GetType());
+        if (obj.GetType() != typeof(FriendsProfiles)) ThrowUnexpectedSubtype(typeof(FriendsProfiles), obj.GetType());
         string _ReusableString = obj.myId;
         if (_ReusableString != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -305,7 +305,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(FriendsProfiles.FriendProfileData obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(FriendsProfiles.FriendProfileData)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData), obj.GetType());
+        if (obj.GetType() != typeof(FriendsProfiles.FriendProfileData)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData), obj.GetType());
         string _ReusableString = obj.id;
         if (_ReusableString != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -415,7 +415,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(FriendsProfiles.FriendProfileData.Picture obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(FriendsProfiles.FriendProfileData.Picture)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData.Picture), obj.GetType());
+        if (obj.GetType() != typeof(FriendsProfiles.FriendProfileData.Picture)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData.Picture), obj.GetType());
         FriendsProfiles.FriendProfileData.Picture.Data _tmpData35 = obj.data;
         if (_tmpData35 != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -462,7 +462,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(FriendsProfiles.FriendProfileData.Picture.Data obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(FriendsProfiles.FriendProfileData.Picture.Data)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData.Picture.Data), obj.GetType());
+        if (obj.GetType() != typeof(FriendsProfiles.FriendProfileData.Picture.Data)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData.Picture.Data), obj.GetType());
         bool _ReusableBoolean = obj.is_silhouette;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(_ReusableBoolean, dest);
@@ -516,7 +516,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(GameplayAchievementDAO obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(GameplayAchievementDAO)) ThrowUnexpectedSubtype(typeof(GameplayAchievementDAO), obj.GetType());
+        if (obj.GetType() != typeof(GameplayAchievementDAO)) ThrowUnexpectedSubtype(typeof(GameplayAchievementDAO), obj.GetType());
         int _ReusableInt32 = obj.scoreAchieved;
         if (_ReusableInt32 != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -591,7 +591,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         _tmpItems.Add(source.ReadString());
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
-                    _tmpItems51 = ((object)_tmpItems51 == (object)_tmpItems) ? null : _tmpItems;
+                    _tmpItems51 = (_tmpItems51 == _tmpItems) ? null : _tmpItems;
                     List<string> __reusableItems = _tmpItems51;
                     if (__reusableItems != null) {
                         obj.items = __reusableItems;
@@ -615,7 +615,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(GameplayAchievementsDAO obj, ProtoWriter dest) {
-        if ((object)obj.GetType() != typeof(GameplayAchievementsDAO)) ThrowUnexpectedSubtype(typeof(GameplayAchievementsDAO), obj.GetType());
+        if (obj.GetType() != typeof(GameplayAchievementsDAO)) ThrowUnexpectedSubtype(typeof(GameplayAchievementsDAO), obj.GetType());
         List<GameplayAchievementDAO> _tmpAchievements = obj.achievements;
         if (_tmpAchievements != null) {
             List<GameplayAchievementDAO> __reusableAchievements = _tmpAchievements;
@@ -651,7 +651,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         __targetAchievements.Add(_ReusableGameplayAchievementDAO57);
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
-                    _tmpAchievements55 = ((object)_tmpAchievements55 == (object)_tmpAchievements) ? null : _tmpAchievements;
+                    _tmpAchievements55 = (_tmpAchievements55 == _tmpAchievements) ? null : _tmpAchievements;
                     List<GameplayAchievementDAO> __reusableAchievements = _tmpAchievements55;
                     if (__reusableAchievements != null) {
                         obj.achievements = __reusableAchievements;

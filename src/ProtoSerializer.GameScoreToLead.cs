@@ -2,8 +2,8 @@ using System.Collections.Generic;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ProtoModels.GameScoreDAO obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.GameScoreDAO))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.GameScoreDAO), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.GameScoreDAO))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.GameScoreDAO), obj.GetType());
         int num = obj.player1Pts;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -107,8 +107,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InAppAdsLogModel obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InAppAdsLogModel))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppAdsLogModel), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InAppAdsLogModel))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppAdsLogModel), obj.GetType());
         if (obj.adLog != null) {
             foreach (ProtoModels.AdLogModel adLogModel in obj.adLog) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -189,8 +189,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InAppAdsModel obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InAppAdsModel))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppAdsModel), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InAppAdsModel))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppAdsModel), obj.GetType());
         if (obj.adConfig != null) {
             foreach (ProtoModels.AdConfigModel adConfigModel in obj.adConfig) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -334,8 +334,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InAppPurchaseDAO obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InAppPurchaseDAO))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppPurchaseDAO), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InAppPurchaseDAO))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InAppPurchaseDAO), obj.GetType());
         int num = obj.coins;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -446,8 +446,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InvitableFriends obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InvitableFriends))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InvitableFriends))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends), obj.GetType());
         if (obj.data != null) {
             foreach (ProtoModels.InvitableFriends.InvitableFriend invitableFriend in obj.data) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -498,8 +498,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InvitableFriends.InvitableFriend obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend), obj.GetType());
         string id = obj.id;
         if (id != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -577,8 +577,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InvitableFriends.InvitableFriend.Picture obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture), obj.GetType());
         ProtoModels.InvitableFriends.InvitableFriend.Picture.Data data = obj.data;
         if (data != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -624,8 +624,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.InvitableFriends.InvitableFriend.Picture.Data obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture.Data))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture.Data), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture.Data))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.InvitableFriends.InvitableFriend.Picture.Data), obj.GetType());
         bool isSilhouette = obj.is_silhouette;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(isSilhouette, dest);
@@ -677,8 +677,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.Lead obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.Lead))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.Lead))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead), obj.GetType());
     }
 
     private static ProtoModels.Lead Read(ProtoModels.Lead value, ProtoBuf.ProtoReader source) {
@@ -698,8 +698,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.Lead.Leaderboard obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.Lead.Leaderboard))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.Lead.Leaderboard))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard), obj.GetType());
     }
 
     private static ProtoModels.Lead.Leaderboard Read(ProtoModels.Lead.Leaderboard value, ProtoBuf.ProtoReader source) {
@@ -719,8 +719,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.Lead.Leaderboard.Prize obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.Lead.Leaderboard.Prize))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard.Prize), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.Lead.Leaderboard.Prize))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard.Prize), obj.GetType());
     }
 
     private static ProtoModels.Lead.Leaderboard.Prize Read(ProtoModels.Lead.Leaderboard.Prize value, ProtoBuf.ProtoReader source) {
@@ -740,8 +740,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.Lead.Leaderboard.Ranking obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.Lead.Leaderboard.Ranking))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard.Ranking), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.Lead.Leaderboard.Ranking))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.Leaderboard.Ranking), obj.GetType());
     }
 
     private static ProtoModels.Lead.Leaderboard.Ranking Read(ProtoModels.Lead.Leaderboard.Ranking value, ProtoBuf.ProtoReader source) {
@@ -761,8 +761,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ProtoModels.Lead.SegmentedLeaderboard obj, ProtoBuf.ProtoWriter dest) {
-        if (((object) obj).GetType() != typeof (ProtoModels.Lead.SegmentedLeaderboard))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.SegmentedLeaderboard), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ProtoModels.Lead.SegmentedLeaderboard))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ProtoModels.Lead.SegmentedLeaderboard), obj.GetType());
         string name = obj.name;
         if (name != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);

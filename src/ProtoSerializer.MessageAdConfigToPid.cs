@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel;
 				}
 				string text3 = source.ReadString();
-				if ((object)text3 != null)
+				if (text3 != null)
 				{
 					model.actionLink = text3;
 				}
@@ -62,7 +62,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel3;
 				}
 				string text2 = source.ReadString();
-				if ((object)text2 != null)
+				if (text2 != null)
 				{
 					model.iconImage = text2;
 				}
@@ -77,7 +77,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel4;
 				}
 				string text = source.ReadString();
-				if ((object)text != null)
+				if (text != null)
 				{
 					model.screenshotImage = text;
 				}
@@ -140,7 +140,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel9;
 				}
 				string text5 = source.ReadString();
-				if ((object)text5 != null)
+				if (text5 != null)
 				{
 					model.adUID = text5;
 				}
@@ -155,7 +155,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel10;
 				}
 				string text7 = source.ReadString();
-				if ((object)text7 != null)
+				if (text7 != null)
 				{
 					model.title = text7;
 				}
@@ -170,7 +170,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel11;
 				}
 				string text6 = source.ReadString();
-				if ((object)text6 != null)
+				if (text6 != null)
 				{
 					model.subtitle = text6;
 				}
@@ -185,7 +185,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = messageAdConfigModel12;
 				}
 				string text4 = source.ReadString();
-				if ((object)text4 != null)
+				if (text4 != null)
 				{
 					model.message = text4;
 				}
@@ -213,9 +213,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(OwnedItemDAO model, ProtoWriter dest)
 	{
-		if ((object)((object)model).GetType() != typeof(OwnedItemDAO))
+		if (model.GetType() != typeof(OwnedItemDAO))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(OwnedItemDAO), ((object)model).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(OwnedItemDAO), model.GetType());
 		}
 		string text = model.name;
 		if (text == null)
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = ownedItemDAO;
 				}
 				string text = source.ReadString();
-				if ((object)text != null)
+				if (text != null)
 				{
 					model.name = text;
 				}
@@ -267,9 +267,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(OwnedItemsDAO model, ProtoWriter dest)
 	{
-		if ((object)((object)model).GetType() != typeof(OwnedItemsDAO))
+		if (model.GetType() != typeof(OwnedItemsDAO))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(OwnedItemsDAO), ((object)model).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(OwnedItemsDAO), model.GetType());
 		}
 		List<OwnedItemDAO> list = model.ownedItems;
 		if (list == null)
@@ -316,7 +316,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					items.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
-				list2 = (((object)list2 == list) ? null : list);
+				list2 = ((list2 == list) ? null : list);
 				if (list2 != null)
 				{
 					model.ownedItems = list2;
@@ -344,9 +344,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(Pid model, ProtoWriter dest)
 	{
-		if ((object)((object)model).GetType() != typeof(Pid))
+		if (model.GetType() != typeof(Pid))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Pid), ((object)model).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Pid), model.GetType());
 		}
 		string text = model.pid;
 		if (text != null)
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					model = pid;
 				}
 				string text = source.ReadString();
-				if ((object)text != null)
+				if (text != null)
 				{
 					model.pid = text;
 				}

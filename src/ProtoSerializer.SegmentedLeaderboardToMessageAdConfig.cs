@@ -90,14 +90,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             if(tmp != null && tmp != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             var tmp = obj.prizes;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                var tmp2 = ProtoBuf.ProtoWriter.StartSubItem((ProtoModels.Lead.Leaderboard.Prize)(tmp), writer);
+                var tmp2 = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
                 Write(tmp, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tmp2, writer);
             }
@@ -106,10 +106,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var tmpRef = obj.players;
             if (tmpRef != null)
             {
-                var tmpRange = (System.Collections.Generic.IEnumerable<ProtoModels.Lead.Leaderboard.Ranking>)(tmpRef);
-                foreach(var tmp in tmpRange)  {
+                foreach(var tmp in tmpRef)  {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    var tmp2 = ProtoBuf.ProtoWriter.StartSubItem((ProtoModels.Lead.Leaderboard.Ranking)(tmp), writer);
+                    var tmp2 = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
                     Write(tmp, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp2, writer);
                 }
@@ -177,14 +176,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             int tmp = obj.gets_coins;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.gest_cash;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -228,10 +227,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var tmpRef = obj.participants;
             if (tmpRef != null)
             {
-                var tmpRange = (System.Collections.Generic.IEnumerable<ProtoModels.LeagueMemberDAO>)(tmpRef);
-                foreach(var tmp in tmpRange)  {
+                foreach(var tmp in tmpRef)  {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    var tmp2 = ProtoBuf.ProtoWriter.StartSubItem((ProtoModels.LeagueMemberDAO)(tmp), writer);
+                    var tmp2 = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
                     Write(tmp, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(tmp2, writer);
                 }
@@ -241,28 +239,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             int tmp = obj.machesPlayed;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             long tmp = obj.nextMatchActiveTime;
             if(tmp != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64((System.Int64)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
             }
         }
         {
             long tmp = obj.creationTime;
             if(tmp != default(long)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64((System.Int64)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
             }
         }
         {
             int tmp = obj.leagueLevel;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
     }
@@ -333,49 +331,49 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             string tmp = obj.name;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             bool tmp = obj.isHuman;
             if(tmp != default(bool)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean((System.Boolean)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
             }
         }
         {
             int tmp = obj.flag;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.wins;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.points;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.difficulty;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.prevRank;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
     }
@@ -455,7 +453,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             string tmp = obj.actionLink;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
@@ -480,70 +478,70 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             string tmp = obj.iconImage;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             string tmp = obj.screenshotImage;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             int tmp = obj.minVersion;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.playedGamesBeforeShow;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.maxNumShows;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             int tmp = obj.playedGamesBeforeShowAgain;
             if(tmp != default(int)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
         {
             string tmp = obj.adUID;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             string tmp = obj.title;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             string tmp = obj.subtitle;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
         {
             string tmp = obj.message;
             if(tmp != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((System.String)tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
         }
     }

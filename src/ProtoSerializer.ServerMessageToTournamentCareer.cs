@@ -107,7 +107,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.ServerMessages.GGServerMessage.Attachment a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment), a.GetType());
         
         string __sfunctionKey = a.functionKey;
         if(__sfunctionKey != null)
@@ -189,7 +189,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.ServerMessages.GGServerMessage.Attachment.Params), a.GetType());
         
         string __sstringArg = a.stringArg;
         if(__sstringArg != null && __sstringArg != "")
@@ -278,7 +278,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.ServerMessages.GGServerMessage.Sender a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.ServerMessages.GGServerMessage.Sender)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.ServerMessages.GGServerMessage.Sender), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.ServerMessages.GGServerMessage.Sender)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.ServerMessages.GGServerMessage.Sender), a.GetType());
         
         string __sname = a.name;
         if(__sname != null)
@@ -340,7 +340,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.SkillLevel a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.SkillLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.SkillLevel), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.SkillLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.SkillLevel), a.GetType());
         
         global::ProtoModels.SkillType __Vtype = a.type;
         if(__Vtype != default(global::ProtoModels.SkillType))
@@ -496,7 +496,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.SnapshotSyncInfo a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.SnapshotSyncInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.SnapshotSyncInfo), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.SnapshotSyncInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.SnapshotSyncInfo), a.GetType());
         
         int __slocalSnapVersion = a.localSnapVersion;
         if(__slocalSnapVersion != default(int))
@@ -614,7 +614,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.StatusMessage a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.StatusMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.StatusMessage), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.StatusMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.StatusMessage), a.GetType());
         
         bool __Vsuccess = a.success;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -673,7 +673,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ProtoModels.TournamentCareerDAO a, global::ProtoBuf.ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::ProtoModels.TournamentCareerDAO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.TournamentCareerDAO), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::ProtoModels.TournamentCareerDAO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoModels.TournamentCareerDAO), a.GetType());
         
         var genericTournamentStats = a.genericTournamentStats;
         if (genericTournamentStats != null)

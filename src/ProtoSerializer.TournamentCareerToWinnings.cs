@@ -8,9 +8,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)career) == (null)) {
+                if (career == null) {
                     ProtoModels.TournamentCareerDAO created = new ProtoModels.TournamentCareerDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     career = created;
                 }
                 System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.GenericEventStats> list = (career.genericTournamentStats);
@@ -25,7 +25,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                original = ((object)original == (object)list) ? null : list;
+                original = (original == list) ? null : list;
                 if (original != null) {
                     career.genericTournamentStats = original;
                 }
@@ -33,9 +33,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 2: {
-                if (((object)career) == (null)) {
+                if (career == null) {
                     ProtoModels.TournamentCareerDAO created = new ProtoModels.TournamentCareerDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     career = created;
                 }
                 System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.NamedEventPerformance> list = (career.namedTournamentPerformances);
@@ -50,7 +50,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                original = ((object)original == (object)list) ? null : list;
+                original = (original == list) ? null : list;
                 if (original != null) {
                     career.namedTournamentPerformances = original;
                 }
@@ -58,9 +58,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 3: {
-                if (((object)career) == (null)) {
+                if (career == null) {
                     ProtoModels.TournamentCareerDAO created = new ProtoModels.TournamentCareerDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     career = created;
                 }
                 ProtoModels.TournamentCareerDAO.ActiveSeasonInterval existing = (career.activeSeasonInterval);
@@ -74,9 +74,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)career) == (null)) {
+                if (career == null) {
                     ProtoModels.TournamentCareerDAO created = new ProtoModels.TournamentCareerDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     career = created;
                 }
                 reader.SkipField();
@@ -84,15 +84,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)career) == (null)) {
+        if (career == null) {
             ProtoModels.TournamentCareerDAO created = new ProtoModels.TournamentCareerDAO();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             career = created;
         }
         return career;
     }
     private static void Write(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval interval, ProtoBuf.ProtoWriter writer) {
-        if (((object)interval.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval))) {
+        if (interval.GetType() != typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval), interval.GetType());
         }
         int seasonId = (interval.seasonId);
@@ -121,9 +121,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)interval) == (null)) {
+                if (interval == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     interval = created;
                 }
                 int value = reader.ReadInt32();
@@ -132,9 +132,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 2: {
-                if (((object)interval) == (null)) {
+                if (interval == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     interval = created;
                 }
                 int value = reader.ReadInt32();
@@ -143,9 +143,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 3: {
-                if (((object)interval) == (null)) {
+                if (interval == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     interval = created;
                 }
                 System.Collections.Generic.List<ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent> list = (interval.currentEvents);
@@ -160,7 +160,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                original = ((object)original == (object)list) ? null : list;
+                original = (original == list) ? null : list;
                 if (original != null) {
                     interval.currentEvents = original;
                 }
@@ -168,9 +168,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)interval) == (null)) {
+                if (interval == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     interval = created;
                 }
                 reader.SkipField();
@@ -178,21 +178,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)interval) == (null)) {
+        if (interval == null) {
             ProtoModels.TournamentCareerDAO.ActiveSeasonInterval created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             interval = created;
         }
         return interval;
     }
     private static void Write(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent activeEvent, ProtoBuf.ProtoWriter writer) {
-        if (((object)activeEvent.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent))) {
+        if (activeEvent.GetType() != typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent), activeEvent.GetType());
         }
         ProtoModels.TournamentCareerDAO.NamedEventPerformance eventInfo = (activeEvent.eventInfo);
         if (eventInfo != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)eventInfo), writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(eventInfo, writer);
             Write(eventInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -217,9 +217,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)activeEvent) == (null)) {
+                if (activeEvent == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     activeEvent = created;
                 }
                 ProtoModels.TournamentCareerDAO.NamedEventPerformance existing = (activeEvent.eventInfo);
@@ -233,9 +233,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 2: {
-                if (((object)activeEvent) == (null)) {
+                if (activeEvent == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     activeEvent = created;
                 }
                 bool value = reader.ReadBoolean();
@@ -244,9 +244,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 3: {
-                if (((object)activeEvent) == (null)) {
+                if (activeEvent == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     activeEvent = created;
                 }
                 bool value = reader.ReadBoolean();
@@ -255,9 +255,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 4: {
-                if (((object)activeEvent) == (null)) {
+                if (activeEvent == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     activeEvent = created;
                 }
                 int value = reader.ReadInt32();
@@ -266,9 +266,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)activeEvent) == (null)) {
+                if (activeEvent == null) {
                     ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     activeEvent = created;
                 }
                 reader.SkipField();
@@ -276,15 +276,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)activeEvent) == (null)) {
+        if (activeEvent == null) {
             ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent created = new ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             activeEvent = created;
         }
         return activeEvent;
     }
     private static void Write(ProtoModels.TournamentCareerDAO.GenericEventStats stats, ProtoBuf.ProtoWriter writer) {
-        if (((object)stats.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.GenericEventStats))) {
+        if (stats.GetType() != typeof(ProtoModels.TournamentCareerDAO.GenericEventStats)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.GenericEventStats), stats.GetType());
         }
         int eventId = (stats.eventId);
@@ -313,9 +313,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)stats) == (null)) {
+                if (stats == null) {
                     ProtoModels.TournamentCareerDAO.GenericEventStats created = new ProtoModels.TournamentCareerDAO.GenericEventStats();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     stats = created;
                 }
                 int value = reader.ReadInt32();
@@ -324,9 +324,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 2: {
-                if (((object)stats) == (null)) {
+                if (stats == null) {
                     ProtoModels.TournamentCareerDAO.GenericEventStats created = new ProtoModels.TournamentCareerDAO.GenericEventStats();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     stats = created;
                 }
                 int value = reader.ReadInt32();
@@ -335,9 +335,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 3: {
-                if (((object)stats) == (null)) {
+                if (stats == null) {
                     ProtoModels.TournamentCareerDAO.GenericEventStats created = new ProtoModels.TournamentCareerDAO.GenericEventStats();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     stats = created;
                 }
                 int value = reader.ReadInt32();
@@ -346,9 +346,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 4: {
-                if (((object)stats) == (null)) {
+                if (stats == null) {
                     ProtoModels.TournamentCareerDAO.GenericEventStats created = new ProtoModels.TournamentCareerDAO.GenericEventStats();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     stats = created;
                 }
                 int value = reader.ReadInt32();
@@ -357,9 +357,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)stats) == (null)) {
+                if (stats == null) {
                     ProtoModels.TournamentCareerDAO.GenericEventStats created = new ProtoModels.TournamentCareerDAO.GenericEventStats();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     stats = created;
                 }
                 reader.SkipField();
@@ -367,15 +367,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)stats) == (null)) {
+        if (stats == null) {
             ProtoModels.TournamentCareerDAO.GenericEventStats created = new ProtoModels.TournamentCareerDAO.GenericEventStats();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             stats = created;
         }
         return stats;
     }
     private static void Write(ProtoModels.TournamentCareerDAO.NamedEventPerformance performance, ProtoBuf.ProtoWriter writer) {
-        if (((object)performance.GetType()) != (typeof(ProtoModels.TournamentCareerDAO.NamedEventPerformance))) {
+        if (performance.GetType() != typeof(ProtoModels.TournamentCareerDAO.NamedEventPerformance)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentCareerDAO.NamedEventPerformance), performance.GetType());
         }
         int namedEventId = (performance.namedEventId);
@@ -394,9 +394,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)performance) == (null)) {
+                if (performance == null) {
                     ProtoModels.TournamentCareerDAO.NamedEventPerformance created = new ProtoModels.TournamentCareerDAO.NamedEventPerformance();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     performance = created;
                 }
                 int value = reader.ReadInt32();
@@ -405,9 +405,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 2: {
-                if (((object)performance) == (null)) {
+                if (performance == null) {
                     ProtoModels.TournamentCareerDAO.NamedEventPerformance created = new ProtoModels.TournamentCareerDAO.NamedEventPerformance();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     performance = created;
                 }
                 int value = reader.ReadInt32();
@@ -416,9 +416,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)performance) == (null)) {
+                if (performance == null) {
                     ProtoModels.TournamentCareerDAO.NamedEventPerformance created = new ProtoModels.TournamentCareerDAO.NamedEventPerformance();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     performance = created;
                 }
                 reader.SkipField();
@@ -426,15 +426,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)performance) == (null)) {
+        if (performance == null) {
             ProtoModels.TournamentCareerDAO.NamedEventPerformance created = new ProtoModels.TournamentCareerDAO.NamedEventPerformance();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             performance = created;
         }
         return performance;
     }
     private static void Write(ProtoModels.TournamentDAO tournament, ProtoBuf.ProtoWriter writer) {
-        if (((object)tournament.GetType()) != (typeof(ProtoModels.TournamentDAO))) {
+        if (tournament.GetType() != typeof(ProtoModels.TournamentDAO)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentDAO), tournament.GetType());
         }
         System.Collections.Generic.List<ProtoModels.LeagueMemberDAO> participants = (tournament.participants);
@@ -492,9 +492,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 System.Collections.Generic.List<ProtoModels.LeagueMemberDAO> list = (tournament.participants);
@@ -509,7 +509,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                original = ((object)original == (object)list) ? null : list;
+                original = (original == list) ? null : list;
                 if (original != null) {
                     tournament.participants = original;
                 }
@@ -517,9 +517,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 2: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 int value = reader.ReadInt32();
@@ -528,9 +528,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 3: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 int value = reader.ReadInt32();
@@ -539,9 +539,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 4: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 string value = reader.ReadString();
@@ -552,9 +552,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 5: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 string value = reader.ReadString();
@@ -565,9 +565,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 6: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 string value = reader.ReadString();
@@ -578,9 +578,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 7: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 string value = reader.ReadString();
@@ -591,9 +591,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 8: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 string value = reader.ReadString();
@@ -604,9 +604,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 case 9: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 string value = reader.ReadString();
@@ -617,9 +617,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)tournament) == (null)) {
+                if (tournament == null) {
                     ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournament = created;
                 }
                 reader.SkipField();
@@ -627,15 +627,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)tournament) == (null)) {
+        if (tournament == null) {
             ProtoModels.TournamentDAO created = new ProtoModels.TournamentDAO();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             tournament = created;
         }
         return tournament;
     }
     private static void Write(ProtoModels.TournamentScoreDAO tournamentScore, ProtoBuf.ProtoWriter writer) {
-        if (((object)tournamentScore.GetType()) != (typeof(ProtoModels.TournamentScoreDAO))) {
+        if (tournamentScore.GetType() != typeof(ProtoModels.TournamentScoreDAO)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TournamentScoreDAO), tournamentScore.GetType());
         }
         System.Collections.Generic.List<ProtoModels.ScoreDAO> participants = (tournamentScore.participants);
@@ -654,9 +654,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch (field) {
                 case 1: {
-                if (((object)tournamentScore) == (null)) {
+                if (tournamentScore == null) {
                     ProtoModels.TournamentScoreDAO created = new ProtoModels.TournamentScoreDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournamentScore = created;
                 }
                 System.Collections.Generic.List<ProtoModels.ScoreDAO> list = (tournamentScore.participants);
@@ -671,7 +671,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                original = ((object)original == (object)list) ? null : list;
+                original = (original == list) ? null : list;
                 if (original != null) {
                     tournamentScore.participants = original;
                 }
@@ -679,9 +679,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
                 default: {
-                if (((object)tournamentScore) == (null)) {
+                if (tournamentScore == null) {
                     ProtoModels.TournamentScoreDAO created = new ProtoModels.TournamentScoreDAO();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     tournamentScore = created;
                 }
                 reader.SkipField();
@@ -689,93 +689,93 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
         }
-        if (((object)tournamentScore) == (null)) {
+        if (tournamentScore == null) {
             ProtoModels.TournamentScoreDAO created = new ProtoModels.TournamentScoreDAO();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             tournamentScore = created;
         }
         return tournamentScore;
     }
     private static void Write(ProtoModels.Training training, ProtoBuf.ProtoWriter writer) {
-        if (((object)training.GetType()) != (typeof(ProtoModels.Training))) {
+        if (training.GetType() != typeof(ProtoModels.Training)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.Training), training.GetType());
         }
     }
     private static ProtoModels.Training Read(ProtoModels.Training training, ProtoBuf.ProtoReader reader) {
         while (reader.ReadFieldHeader() > 0) {
-            if (((object)training) == (null)) {
+            if (training == null) {
                 ProtoModels.Training created = new ProtoModels.Training();
-                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 training = created;
             }
             reader.SkipField();
         }
-        if (((object)training) == (null)) {
+        if (training == null) {
             ProtoModels.Training created = new ProtoModels.Training();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             training = created;
         }
         return training;
     }
     private static void Write(ProtoModels.TrainingType trainingType, ProtoBuf.ProtoWriter writer) {
-        if (((object)trainingType.GetType()) != (typeof(ProtoModels.TrainingType))) {
+        if (trainingType.GetType() != typeof(ProtoModels.TrainingType)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.TrainingType), trainingType.GetType());
         }
     }
     private static ProtoModels.TrainingType Read(ProtoModels.TrainingType trainingType, ProtoBuf.ProtoReader reader) {
         while (reader.ReadFieldHeader() > 0) {
-            if (((object)trainingType) == (null)) {
+            if (trainingType == null) {
                 ProtoModels.TrainingType created = new ProtoModels.TrainingType();
-                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 trainingType = created;
             }
             reader.SkipField();
         }
-        if (((object)trainingType) == (null)) {
+        if (trainingType == null) {
             ProtoModels.TrainingType created = new ProtoModels.TrainingType();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             trainingType = created;
         }
         return trainingType;
     }
     private static void Write(ProtoModels.UsedItemProperty usedItem, ProtoBuf.ProtoWriter writer) {
-        if (((object)usedItem.GetType()) != (typeof(ProtoModels.UsedItemProperty))) {
+        if (usedItem.GetType() != typeof(ProtoModels.UsedItemProperty)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.UsedItemProperty), usedItem.GetType());
         }
     }
     private static ProtoModels.UsedItemProperty Read(ProtoModels.UsedItemProperty usedItem, ProtoBuf.ProtoReader reader) {
         while (reader.ReadFieldHeader() > 0) {
-            if (((object)usedItem) == (null)) {
+            if (usedItem == null) {
                 ProtoModels.UsedItemProperty created = new ProtoModels.UsedItemProperty();
-                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 usedItem = created;
             }
             reader.SkipField();
         }
-        if (((object)usedItem) == (null)) {
+        if (usedItem == null) {
             ProtoModels.UsedItemProperty created = new ProtoModels.UsedItemProperty();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             usedItem = created;
         }
         return usedItem;
     }
     private static void Write(ProtoModels.WinningsDAO winnings, ProtoBuf.ProtoWriter writer) {
-        if (((object)winnings.GetType()) != (typeof(ProtoModels.WinningsDAO))) {
+        if (winnings.GetType() != typeof(ProtoModels.WinningsDAO)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoModels.WinningsDAO), winnings.GetType());
         }
     }
     private static ProtoModels.WinningsDAO Read(ProtoModels.WinningsDAO winnings, ProtoBuf.ProtoReader reader) {
         while (reader.ReadFieldHeader() > 0) {
-            if (((object)winnings) == (null)) {
+            if (winnings == null) {
                 ProtoModels.WinningsDAO created = new ProtoModels.WinningsDAO();
-                ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 winnings = created;
             }
             reader.SkipField();
         }
-        if (((object)winnings) == (null)) {
+        if (winnings == null) {
             ProtoModels.WinningsDAO created = new ProtoModels.WinningsDAO();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             winnings = created;
         }
         return winnings;
