@@ -82,10 +82,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj) {
             case ProtoModels.HandednessSettings.left:
-                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                ProtoBuf.ProtoWriter.WriteInt32((int)ProtoModels.HandednessSettings.left, dest);
                 break;
             case ProtoModels.HandednessSettings.right:
-                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32((int)ProtoModels.HandednessSettings.right, dest);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);

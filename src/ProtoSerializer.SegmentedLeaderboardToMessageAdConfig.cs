@@ -460,13 +460,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var tmp = obj.linkType;
             if(tmp != default(ProtoModels.ActionLinkType)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                var tmpUint32 = ((uint)(tmp));
-                switch(tmpUint32) {
-                    case 0U:
-                        ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                switch(tmp) {
+                    case ProtoModels.ActionLinkType.LinkToGame:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)ProtoModels.ActionLinkType.LinkToGame, writer);
                         break;
-                    case 1U:
-                        ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                    case ProtoModels.ActionLinkType.AdsLink:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)ProtoModels.ActionLinkType.AdsLink, writer);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);

@@ -77,10 +77,10 @@ public sealed partial class ProtoSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (obj) {
             case ProtoModels.ActionLinkType.LinkToGame:
-                ProtoWriter.WriteInt32(0, dest);
+                ProtoWriter.WriteInt32((int)ProtoModels.ActionLinkType.LinkToGame, dest);
                 break;
             case ProtoModels.ActionLinkType.AdsLink:
-                ProtoWriter.WriteInt32(1, dest);
+                ProtoWriter.WriteInt32((int)ProtoModels.ActionLinkType.AdsLink, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, obj);
