@@ -34,9 +34,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         List<ProtoModels.Lead.SegmentedLeaderboard> __reusableSegmentedLeaderboards = _tmpSegmentedLeaderboards;
                         SubItemToken _ReusableToken = ProtoReader.StartSubItem(source);
-                        ProtoModels.Lead.SegmentedLeaderboard _ReusableSegmentedLeaderboard3 = Read((ProtoModels.Lead.SegmentedLeaderboard)null, source);
+                        ProtoModels.Lead.SegmentedLeaderboard _ReusableSegmentedLeaderboard = Read((ProtoModels.Lead.SegmentedLeaderboard)null, source);
                         ProtoReader.EndSubItem(_ReusableToken, source);
-                        __reusableSegmentedLeaderboards.Add(_ReusableSegmentedLeaderboard3);
+                        __reusableSegmentedLeaderboards.Add(_ReusableSegmentedLeaderboard);
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
                     break;
@@ -54,9 +54,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         List<ProtoModels.Lead.Leaderboard> __reusableNonSegmentedLeaderboards = _tmpNonSegmentedLeaderboards;
                         SubItemToken _ReusableToken = ProtoReader.StartSubItem(source);
-                        ProtoModels.Lead.Leaderboard _ReusableLeaderboard3 = Read((ProtoModels.Lead.Leaderboard)null, source);
+                        ProtoModels.Lead.Leaderboard _ReusableLeaderboard = Read((ProtoModels.Lead.Leaderboard)null, source);
                         ProtoReader.EndSubItem(_ReusableToken, source);
-                        __reusableNonSegmentedLeaderboards.Add(_ReusableLeaderboard3);
+                        __reusableNonSegmentedLeaderboards.Add(_ReusableLeaderboard);
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
                     break;
@@ -143,10 +143,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(_ReusableString, dest);
         }
-        string _tmpPid13 = obj.pid;
-        if (_tmpPid13 != null) {
+        string _tmpPid = obj.pid;
+        if (_tmpPid != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(_tmpPid13, dest);
+            ProtoWriter.WriteString(_tmpPid, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -201,16 +201,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(_ReusableString, dest);
         }
-        string _tmpMyName17 = obj.myName;
-        if (_tmpMyName17 != null) {
+        string _tmpMyName = obj.myName;
+        if (_tmpMyName != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(_tmpMyName17, dest);
+            ProtoWriter.WriteString(_tmpMyName, dest);
         }
-        FriendsProfiles.FriendProfileData.Picture _tmpMyPicture19 = obj.myPicture;
-        if (_tmpMyPicture19 != null) {
+        FriendsProfiles.FriendProfileData.Picture _tmpMyPicture = obj.myPicture;
+        if (_tmpMyPicture != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken _ReusableToken = ProtoWriter.StartSubItem(_tmpMyPicture19, dest);
-            Write(_tmpMyPicture19, dest);
+            SubItemToken _ReusableToken = ProtoWriter.StartSubItem(_tmpMyPicture, dest);
+            Write(_tmpMyPicture, dest);
             ProtoWriter.EndSubItem(_ReusableToken, dest);
         }
         List<FriendsProfiles.FriendProfileData> _tmpProfiles = obj.profiles;
@@ -258,13 +258,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    FriendsProfiles.FriendProfileData.Picture _ReusablePicture20 = obj.myPicture;
+                    FriendsProfiles.FriendProfileData.Picture _ReusablePicture = obj.myPicture;
                     SubItemToken _ReusableToken = ProtoReader.StartSubItem(source);
-                    FriendsProfiles.FriendProfileData.Picture _tmp = Read(_ReusablePicture20, source);
+                    FriendsProfiles.FriendProfileData.Picture _tmp = Read(_ReusablePicture, source);
                     ProtoReader.EndSubItem(_ReusableToken, source);
-                    FriendsProfiles.FriendProfileData.Picture __reusablePicture20 = _tmp;
-                    if (__reusablePicture20 != null) {
-                        obj.myPicture = __reusablePicture20;
+                    FriendsProfiles.FriendProfileData.Picture __reusablePicture = _tmp;
+                    if (__reusablePicture != null) {
+                        obj.myPicture = __reusablePicture;
                     }
                     break;
                 case 4:
@@ -281,9 +281,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         List<FriendsProfiles.FriendProfileData> __reusableProfiles = _tmpProfiles;
                         _ReusableToken = ProtoReader.StartSubItem(source);
-                        FriendsProfiles.FriendProfileData _ReusableFriendProfileData22 = Read((FriendsProfiles.FriendProfileData)null, source);
+                        FriendsProfiles.FriendProfileData _ReusableFriendProfileData = Read((FriendsProfiles.FriendProfileData)null, source);
                         ProtoReader.EndSubItem(_ReusableToken, source);
-                        __reusableProfiles.Add(_ReusableFriendProfileData22);
+                        __reusableProfiles.Add(_ReusableFriendProfileData);
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
                     break;
@@ -311,16 +311,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(_ReusableString, dest);
         }
-        string _tmpName24 = obj.name;
-        if (_tmpName24 != null) {
+        string _tmpName = obj.name;
+        if (_tmpName != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(_tmpName24, dest);
+            ProtoWriter.WriteString(_tmpName, dest);
         }
-        FriendsProfiles.FriendProfileData.Picture _tmpPicture26 = obj.picture;
-        if (_tmpPicture26 != null) {
+        FriendsProfiles.FriendProfileData.Picture _tmpPicture = obj.picture;
+        if (_tmpPicture != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken _ReusableToken = ProtoWriter.StartSubItem(_tmpPicture26, dest);
-            Write(_tmpPicture26, dest);
+            SubItemToken _ReusableToken = ProtoWriter.StartSubItem(_tmpPicture, dest);
+            Write(_tmpPicture, dest);
             ProtoWriter.EndSubItem(_ReusableToken, dest);
         }
         List<ProtoModels.CloudSyncData.CloudSyncFile> _tmpFiles = obj.files;
@@ -368,13 +368,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    FriendsProfiles.FriendProfileData.Picture _ReusablePicture28 = obj.picture;
+                    FriendsProfiles.FriendProfileData.Picture _ReusablePicture = obj.picture;
                     SubItemToken _ReusableToken = ProtoReader.StartSubItem(source);
-                    FriendsProfiles.FriendProfileData.Picture _tmp = Read(_ReusablePicture28, source);
+                    FriendsProfiles.FriendProfileData.Picture _tmp = Read(_ReusablePicture, source);
                     ProtoReader.EndSubItem(_ReusableToken, source);
-                    FriendsProfiles.FriendProfileData.Picture __reusablePicture28 = _tmp;
-                    if (__reusablePicture28 != null) {
-                        obj.picture = __reusablePicture28;
+                    FriendsProfiles.FriendProfileData.Picture __reusablePicture = _tmp;
+                    if (__reusablePicture != null) {
+                        obj.picture = __reusablePicture;
                     }
                     break;
                 case 4:
@@ -391,9 +391,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         List<ProtoModels.CloudSyncData.CloudSyncFile> __reusableFiles = _tmpFiles;
                         _ReusableToken = ProtoReader.StartSubItem(source);
-                        ProtoModels.CloudSyncData.CloudSyncFile _ReusableCloudSyncFile30 = Read((ProtoModels.CloudSyncData.CloudSyncFile)null, source);
+                        ProtoModels.CloudSyncData.CloudSyncFile _ReusableCloudSyncFile = Read((ProtoModels.CloudSyncData.CloudSyncFile)null, source);
                         ProtoReader.EndSubItem(_ReusableToken, source);
-                        __reusableFiles.Add(_ReusableCloudSyncFile30);
+                        __reusableFiles.Add(_ReusableCloudSyncFile);
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
                     break;
@@ -416,11 +416,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(FriendsProfiles.FriendProfileData.Picture obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(FriendsProfiles.FriendProfileData.Picture)) ThrowUnexpectedSubtype(typeof(FriendsProfiles.FriendProfileData.Picture), obj.GetType());
-        FriendsProfiles.FriendProfileData.Picture.Data _tmpData35 = obj.data;
-        if (_tmpData35 != null) {
+        FriendsProfiles.FriendProfileData.Picture.Data _tmpData = obj.data;
+        if (_tmpData != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken _ReusableToken = ProtoWriter.StartSubItem(_tmpData35, dest);
-            Write(_tmpData35, dest);
+            SubItemToken _ReusableToken = ProtoWriter.StartSubItem(_tmpData, dest);
+            Write(_tmpData, dest);
             ProtoWriter.EndSubItem(_ReusableToken, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -435,13 +435,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(tmp, source);
                         obj = tmp;
                     }
-                    FriendsProfiles.FriendProfileData.Picture.Data _ReusableData39 = obj.data;
-                    SubItemToken _ReusableToken2 = ProtoReader.StartSubItem(source);
-                    FriendsProfiles.FriendProfileData.Picture.Data _tmp = Read(_ReusableData39, source);
-                    ProtoReader.EndSubItem(_ReusableToken2, source);
-                    FriendsProfiles.FriendProfileData.Picture.Data __reusableData39 = _tmp;
-                    if (__reusableData39 != null) {
-                        obj.data = __reusableData39;
+                    FriendsProfiles.FriendProfileData.Picture.Data _ReusableData = obj.data;
+                    SubItemToken _ReusableToken = ProtoReader.StartSubItem(source);
+                    FriendsProfiles.FriendProfileData.Picture.Data _tmp = Read(_ReusableData, source);
+                    ProtoReader.EndSubItem(_ReusableToken, source);
+                    FriendsProfiles.FriendProfileData.Picture.Data __reusableData = _tmp;
+                    if (__reusableData != null) {
+                        obj.data = __reusableData;
                     }
                     break;
                 default:
@@ -466,10 +466,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         bool _ReusableBoolean = obj.is_silhouette;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(_ReusableBoolean, dest);
-        string _tmpUrl43 = obj.url;
-        if (_tmpUrl43 != null) {
+        string _tmpUrl = obj.url;
+        if (_tmpUrl != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(_tmpUrl43, dest);
+            ProtoWriter.WriteString(_tmpUrl, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -522,15 +522,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(_ReusableInt32, dest);
         }
-        int _tmpStageReported47 = obj.stageReported;
-        if (_tmpStageReported47 != 0) {
+        int _tmpStageReported = obj.stageReported;
+        if (_tmpStageReported != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(_tmpStageReported47, dest);
+            ProtoWriter.WriteInt32(_tmpStageReported, dest);
         }
-        string _tmpName48 = obj.name;
-        if (_tmpName48 != null) {
+        string _tmpName = obj.name;
+        if (_tmpName != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(_tmpName48, dest);
+            ProtoWriter.WriteString(_tmpName, dest);
         }
         List<string> _tmpItems = obj.items;
         if (_tmpItems != null) {
@@ -582,7 +582,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         obj = tmp;
                     }
                     List<string> _tmpItems = obj.items;
-                    List<string> _tmpItems51 = _tmpItems;
+                    List<string> _originalItems = _tmpItems;
                     if (_tmpItems == null) {
                         _tmpItems = new List<string>();
                     }
@@ -591,8 +591,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         _tmpItems.Add(source.ReadString());
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
-                    _tmpItems51 = (_tmpItems51 == _tmpItems) ? null : _tmpItems;
-                    List<string> __reusableItems = _tmpItems51;
+                    _originalItems = (_originalItems == _tmpItems) ? null : _tmpItems;
+                    List<string> __reusableItems = _originalItems;
                     if (__reusableItems != null) {
                         obj.items = __reusableItems;
                     }
@@ -638,7 +638,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         obj = tmp;
                     }
                     List<GameplayAchievementDAO> _tmpAchievements = obj.achievements;
-                    List<GameplayAchievementDAO> _tmpAchievements55 = _tmpAchievements;
+                    List<GameplayAchievementDAO> _originalAchievements = _tmpAchievements;
                     if (_tmpAchievements == null) {
                         _tmpAchievements = new List<GameplayAchievementDAO>();
                     }
@@ -646,13 +646,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         List<GameplayAchievementDAO> __targetAchievements = _tmpAchievements;
                         SubItemToken _ReusableToken = ProtoReader.StartSubItem(source);
-                        GameplayAchievementDAO _ReusableGameplayAchievementDAO57 = Read((GameplayAchievementDAO)null, source);
+                        GameplayAchievementDAO _ReusableGameplayAchievementDAO = Read((GameplayAchievementDAO)null, source);
                         ProtoReader.EndSubItem(_ReusableToken, source);
-                        __targetAchievements.Add(_ReusableGameplayAchievementDAO57);
+                        __targetAchievements.Add(_ReusableGameplayAchievementDAO);
                     }
                     while (source.TryReadFieldHeader(_ReusableInt32));
-                    _tmpAchievements55 = (_tmpAchievements55 == _tmpAchievements) ? null : _tmpAchievements;
-                    List<GameplayAchievementDAO> __reusableAchievements = _tmpAchievements55;
+                    _originalAchievements = (_originalAchievements == _tmpAchievements) ? null : _tmpAchievements;
+                    List<GameplayAchievementDAO> __reusableAchievements = _originalAchievements;
                     if (__reusableAchievements != null) {
                         obj.achievements = __reusableAchievements;
                     }
