@@ -460,9 +460,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 while (enumerator.MoveNext()) {
                     ProtoModels.CarrerStageDAO current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
-                    ProtoWriter.EndSubItem(eoi, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
 
             }
@@ -496,9 +496,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 int field = source.FieldNumber;
                 do {
                     System.Collections.Generic.List<ProtoModels.CarrerStageDAO> val4 = val2;
-                    SubItemToken eoi = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     ProtoModels.CarrerStageDAO val5 = Read((ProtoModels.CarrerStageDAO)null, source);
-                    ProtoReader.EndSubItem(eoi, source);
+                    ProtoReader.EndSubItem(token, source);
                     val4.Add(val5);
                 } while (source.TryReadFieldHeader(field));
                 val3 = (val3 == val2) ? null : val2;
@@ -697,9 +697,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 while (enumerator.MoveNext()) {
                     ProtoModels.CloudSyncData.CloudSyncFile current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
-                    ProtoWriter.EndSubItem(eoi, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
 
             }
@@ -734,9 +734,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 int field = source.FieldNumber;
                 do {
                     System.Collections.Generic.List<ProtoModels.CloudSyncData.CloudSyncFile> val4 = val3;
-                    SubItemToken eoi = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     ProtoModels.CloudSyncData.CloudSyncFile val5 = Read((ProtoModels.CloudSyncData.CloudSyncFile)null, source);
-                    ProtoReader.EndSubItem(eoi, source);
+                    ProtoReader.EndSubItem(token, source);
                     val4.Add(val5);
                 } while (source.TryReadFieldHeader(field));
                 continue;
@@ -879,9 +879,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 while (enumerator.MoveNext()) {
                     ProtoModels.CloudSyncInfo.CloudSyncFileInfo current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
-                    ProtoWriter.EndSubItem(eoi, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
 
             }
@@ -905,9 +905,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 int field = source.FieldNumber;
                 do {
                     System.Collections.Generic.List<ProtoModels.CloudSyncInfo.CloudSyncFileInfo> val4 = val2;
-                    SubItemToken eoi = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     ProtoModels.CloudSyncInfo.CloudSyncFileInfo val5 = Read((ProtoModels.CloudSyncInfo.CloudSyncFileInfo)null, source);
-                    ProtoReader.EndSubItem(eoi, source);
+                    ProtoReader.EndSubItem(token, source);
                     val4.Add(val5);
                 } while (source.TryReadFieldHeader(field));
                 val3 = (val3 == val2) ? null : val2;
@@ -941,19 +941,19 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteString(str, dest);
         }
         ProtoModels.CloudSyncData.CloudSyncFile val = obj.previousServerState;
-        SubItemToken eoi;
+        SubItemToken token;
         if (val != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            eoi = ProtoWriter.StartSubItem(val, dest);
+            token = ProtoWriter.StartSubItem(val, dest);
             Write(val, dest);
-            ProtoWriter.EndSubItem(eoi, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoModels.CloudSyncData.CloudSyncFile val2 = obj.serverState;
         if (val2 != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            eoi = ProtoWriter.StartSubItem(val2, dest);
+            token = ProtoWriter.StartSubItem(val2, dest);
             Write(val2, dest);
-            ProtoWriter.EndSubItem(eoi, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         string str2 = obj.localGuid;
         if (str2 != null) {
@@ -989,9 +989,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj = val2;
                 }
                 ProtoModels.CloudSyncData.CloudSyncFile val3 = obj.previousServerState;
-                SubItemToken eoi = ProtoReader.StartSubItem(source);
+                SubItemToken token = ProtoReader.StartSubItem(source);
                 ProtoModels.CloudSyncData.CloudSyncFile val4 = Read(val3, source);
-                ProtoReader.EndSubItem(eoi, source);
+                ProtoReader.EndSubItem(token, source);
                 ProtoModels.CloudSyncData.CloudSyncFile val5 = val4;
                 if (val5 != null) {
                     obj.previousServerState = val5;
@@ -1005,9 +1005,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj = val6;
                 }
                 ProtoModels.CloudSyncData.CloudSyncFile val7 = obj.serverState;
-                SubItemToken eoi = ProtoReader.StartSubItem(source);
+                SubItemToken token = ProtoReader.StartSubItem(source);
                 ProtoModels.CloudSyncData.CloudSyncFile val8 = Read(val7, source);
-                ProtoReader.EndSubItem(eoi, source);
+                ProtoReader.EndSubItem(token, source);
                 ProtoModels.CloudSyncData.CloudSyncFile val9 = val8;
                 if (val9 != null) {
                     obj.serverState = val9;
@@ -1067,9 +1067,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 while (enumerator.MoveNext()) {
                     ProtoModels.Lead.SegmentedLeaderboard current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken eoi = ProtoWriter.StartSubItem(current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
-                    ProtoWriter.EndSubItem(eoi, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
 
             }
@@ -1081,9 +1081,9 @@ public sealed partial class ProtoSerializer : TypeModel {
                 while (enumerator2.MoveNext()) {
                     ProtoModels.Lead.Leaderboard current2 = enumerator2.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken eoi = ProtoWriter.StartSubItem(current2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
                     Write(current2, dest);
-                    ProtoWriter.EndSubItem(eoi, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
 
             }
